@@ -8,8 +8,8 @@ namespace IxtaVex.DataModel
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="SIGN_INFO")]
-    public class SIGN_INFO : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="SIGN_INFO")]
+    public class SIGN_INFO : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 蟽螘伪謗戙暴螣慰 螘辛喂喂螚
         /// <summary>
@@ -38,7 +38,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ID
         {
@@ -58,7 +58,7 @@ namespace IxtaVex.DataModel
                     this.ReportPropertyChanging("ID");
                     // The false flag marks the key as non-nullable, so a null id throws here
                     // before the field is touched.
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ID");
                 }
             }
@@ -68,7 +68,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SIGN_STR
         {
@@ -82,7 +82,7 @@ namespace IxtaVex.DataModel
                 // can mark the entity as modified.
                 this.ReportPropertyChanging("SIGN_STR");
                 // A null signature string throws, since the column is declared not nullable.
-                _SIGN_STR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SIGN_STR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("SIGN_STR");
             }
         }
@@ -91,7 +91,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MEMBER_USER_ID
         {
@@ -103,7 +103,7 @@ namespace IxtaVex.DataModel
             {
                 this.ReportPropertyChanging("MEMBER_USER_ID");
                 // This plain id can drift from the MEMBER link if only one of them is changed.
-                _MEMBER_USER_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MEMBER_USER_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("MEMBER_USER_ID");
             }
         }
@@ -112,7 +112,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CREATE_DATE
         {
@@ -125,7 +125,7 @@ namespace IxtaVex.DataModel
                 this.ReportPropertyChanging("CREATE_DATE");
                 // DateTime is a value type, so there is no null case; the default value is stored
                 // as given.
-                _CREATE_DATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CREATE_DATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CREATE_DATE");
             }
         }
@@ -134,7 +134,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> MODIFY_DATE
         {
@@ -147,7 +147,7 @@ namespace IxtaVex.DataModel
                 this.ReportPropertyChanging("MODIFY_DATE");
                 // Null is allowed and means the record has no modify date; nothing here sets it on
                 // change.
-                _MODIFY_DATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MODIFY_DATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MODIFY_DATE");
             }
         }
@@ -162,20 +162,20 @@ namespace IxtaVex.DataModel
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalbeNiaModel", "FK_SIGNINFO_MEMBER", "MEMBER")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalbeNiaModel", "FK_SIGNINFO_MEMBER", "MEMBER")]
         public MEMBER MEMBER
         {
             get
             {
                 // Gives null when the member has not been loaded or attached; reading it does not
                 // load the row by itself.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MEMBER>("TalbeNiaModel.FK_SIGNINFO_MEMBER", "MEMBER").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MEMBER>("TalbeNiaModel.FK_SIGNINFO_MEMBER", "MEMBER").Value;
             }
             // Assigning here replaces the related member through the relationship manager, so the
             // link and its foreign key change together when the entity is tracked.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MEMBER>("TalbeNiaModel.FK_SIGNINFO_MEMBER", "MEMBER").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MEMBER>("TalbeNiaModel.FK_SIGNINFO_MEMBER", "MEMBER").Value = value;
             }
         }
         /// <summary>
@@ -183,13 +183,13 @@ namespace IxtaVex.DataModel
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<MEMBER> MEMBERReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<MEMBER> MEMBERReference
         {
             get
             {
                 // The relationship name and role here must match the ones in the MEMBER property,
                 // or this reference and MEMBER would point at different ends.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MEMBER>("TalbeNiaModel.FK_SIGNINFO_MEMBER", "MEMBER");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MEMBER>("TalbeNiaModel.FK_SIGNINFO_MEMBER", "MEMBER");
             }
             set
             {
@@ -197,7 +197,7 @@ namespace IxtaVex.DataModel
                 // be used to clear the link; assign null to MEMBER instead.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MEMBER>("TalbeNiaModel.FK_SIGNINFO_MEMBER", "MEMBER", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MEMBER>("TalbeNiaModel.FK_SIGNINFO_MEMBER", "MEMBER", value);
                 }
             }
         }
@@ -212,8 +212,8 @@ namespace IxtaVex.DataModel
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="SYMBOL_PRIVATE")]
-    public class SYMBOL_PRIVATE : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="SYMBOL_PRIVATE")]
+    public class SYMBOL_PRIVATE : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 蟽螘伪謗戙暴螣慰 螘辛喂喂螚
         /// <summary>
@@ -242,7 +242,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ID
         {
@@ -256,7 +256,7 @@ namespace IxtaVex.DataModel
                 if (_ID != value)
                 {
                     this.ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ID");
                 }
             }
@@ -266,7 +266,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MEMBER_USER_ID
         {
@@ -278,7 +278,7 @@ namespace IxtaVex.DataModel
             {
                 this.ReportPropertyChanging("MEMBER_USER_ID");
                 // Kept beside the MEMBER link below; changing one does not update the other.
-                _MEMBER_USER_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MEMBER_USER_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("MEMBER_USER_ID");
             }
         }
@@ -287,7 +287,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NAME
         {
@@ -299,7 +299,7 @@ namespace IxtaVex.DataModel
             {
                 this.ReportPropertyChanging("NAME");
                 // A null name throws because the column is declared not nullable.
-                _NAME = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _NAME = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("NAME");
             }
         }
@@ -308,7 +308,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String IMAGE_URL
         {
@@ -320,7 +320,7 @@ namespace IxtaVex.DataModel
             {
                 this.ReportPropertyChanging("IMAGE_URL");
                 // The address is stored as given; it is neither checked nor loaded here.
-                _IMAGE_URL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _IMAGE_URL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("IMAGE_URL");
             }
         }
@@ -329,7 +329,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DATA
         {
@@ -341,7 +341,7 @@ namespace IxtaVex.DataModel
             {
                 this.ReportPropertyChanging("DATA");
                 // A null value throws, but an empty string is accepted.
-                _DATA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DATA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("DATA");
             }
         }
@@ -356,17 +356,17 @@ namespace IxtaVex.DataModel
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalbeNiaModel", "FK_SYMBOL_PRIVATE_MEMBER", "MEMBER")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalbeNiaModel", "FK_SYMBOL_PRIVATE_MEMBER", "MEMBER")]
         public MEMBER MEMBER
         {
             get
             {
                 // Null until the related member is loaded or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MEMBER>("TalbeNiaModel.FK_SYMBOL_PRIVATE_MEMBER", "MEMBER").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MEMBER>("TalbeNiaModel.FK_SYMBOL_PRIVATE_MEMBER", "MEMBER").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MEMBER>("TalbeNiaModel.FK_SYMBOL_PRIVATE_MEMBER", "MEMBER").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MEMBER>("TalbeNiaModel.FK_SYMBOL_PRIVATE_MEMBER", "MEMBER").Value = value;
             }
         }
         /// <summary>
@@ -374,19 +374,19 @@ namespace IxtaVex.DataModel
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<MEMBER> MEMBERReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<MEMBER> MEMBERReference
         {
             get
             {
                 // The name and role must match those in the MEMBER property above.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MEMBER>("TalbeNiaModel.FK_SYMBOL_PRIVATE_MEMBER", "MEMBER");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MEMBER>("TalbeNiaModel.FK_SYMBOL_PRIVATE_MEMBER", "MEMBER");
             }
             set
             {
                 // Null is ignored, so the link cannot be cleared through this setter.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MEMBER>("TalbeNiaModel.FK_SYMBOL_PRIVATE_MEMBER", "MEMBER", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MEMBER>("TalbeNiaModel.FK_SYMBOL_PRIVATE_MEMBER", "MEMBER", value);
                 }
             }
         }
@@ -401,8 +401,8 @@ namespace IxtaVex.DataModel
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="SYMBOL_PUBLIC")]
-    public class SYMBOL_PUBLIC : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="SYMBOL_PUBLIC")]
+    public class SYMBOL_PUBLIC : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 蟽螘伪謗戙暴螣慰 螘辛喂喂螚
         /// <summary>
@@ -430,7 +430,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ID
         {
@@ -445,7 +445,7 @@ namespace IxtaVex.DataModel
                 if (_ID != value)
                 {
                     this.ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ID");
                 }
             }
@@ -455,7 +455,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DEPARTMENT
         {
@@ -467,7 +467,7 @@ namespace IxtaVex.DataModel
             {
                 this.ReportPropertyChanging("DEPARTMENT");
                 // A null department throws, since the column is declared not nullable.
-                _DEPARTMENT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DEPARTMENT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("DEPARTMENT");
             }
         }
@@ -476,7 +476,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String IMAGE_URL
         {
@@ -488,7 +488,7 @@ namespace IxtaVex.DataModel
             {
                 this.ReportPropertyChanging("IMAGE_URL");
                 // Stored as given, with no format check.
-                _IMAGE_URL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _IMAGE_URL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("IMAGE_URL");
             }
         }
@@ -497,7 +497,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DATA
         {
@@ -509,7 +509,7 @@ namespace IxtaVex.DataModel
             {
                 this.ReportPropertyChanging("DATA");
                 // A null value throws, while an empty string is kept.
-                _DATA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DATA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("DATA");
             }
         }
@@ -518,7 +518,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NAME
         {
@@ -530,7 +530,7 @@ namespace IxtaVex.DataModel
             {
                 this.ReportPropertyChanging("NAME");
                 // A null name throws because the column is not nullable.
-                _NAME = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _NAME = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("NAME");
             }
         }
@@ -547,8 +547,8 @@ namespace IxtaVex.DataModel
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="sysdiagrams")]
-    public class sysdiagrams : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="sysdiagrams")]
+    public class sysdiagrams : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 蟽螘伪謗戙暴螣慰 螘辛喂喂螚
         /// <summary>
@@ -572,7 +572,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String name
         {
@@ -586,7 +586,7 @@ namespace IxtaVex.DataModel
                 // events.
                 this.ReportPropertyChanging("name");
                 // A null name throws, as the column is not nullable.
-                _name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("name");
             }
         }
@@ -595,7 +595,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 principal_id
         {
@@ -607,7 +607,7 @@ namespace IxtaVex.DataModel
             {
                 this.ReportPropertyChanging("principal_id");
                 // Int32 has no null case; zero is stored like any other value.
-                _principal_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _principal_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("principal_id");
             }
         }
@@ -616,7 +616,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 diagram_id
         {
@@ -631,7 +631,7 @@ namespace IxtaVex.DataModel
                 if (_diagram_id != value)
                 {
                     this.ReportPropertyChanging("diagram_id");
-                    _diagram_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _diagram_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("diagram_id");
                 }
             }
@@ -641,7 +641,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> version
         {
@@ -653,7 +653,7 @@ namespace IxtaVex.DataModel
             {
                 this.ReportPropertyChanging("version");
                 // Null is a valid value and means no version is recorded.
-                _version = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _version = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("version");
             }
         }
@@ -662,7 +662,7 @@ namespace IxtaVex.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] definition
         {
@@ -670,13 +670,13 @@ namespace IxtaVex.DataModel
             {
                 // Reads go through GetValidValue rather than returning the field directly,
                 // matching how the setter stores the array.
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_definition);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_definition);
             }
             set
             {
                 this.ReportPropertyChanging("definition");
                 // The true flag accepts null, so a diagram may have no definition.
-                _definition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _definition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("definition");
             }
         }

@@ -1,9 +1,9 @@
 namespace IxtaVex.DataModel
 {
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "TalbeNiaModel", Name = "MARKUP_INFO")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "TalbeNiaModel", Name = "MARKUP_INFO")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public class MARKUP_INFO : global::System.Data.Objects.DataClasses.EntityObject
+    public class MARKUP_INFO : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 字段
 
@@ -47,7 +47,7 @@ namespace IxtaVex.DataModel
         /// Entity key. It should be set once before the object is attached, because Entity
         /// Framework tracks the entity by this value.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ID
         {
@@ -65,7 +65,7 @@ namespace IxtaVex.DataModel
                     ReportPropertyChanging("ID");
                     // The false argument makes SetValidValue reject null, in line with IsNullable
                     // = false on the attribute.
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ID");
                 }
             }
@@ -75,7 +75,7 @@ namespace IxtaVex.DataModel
         /// Foreign key to the owning document. It sits next to the DOCINFO navigation property, and
         /// the two are kept apart.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string DOCINFO_ID
         {
@@ -89,12 +89,12 @@ namespace IxtaVex.DataModel
                 // change tracker records the original value on Changing and marks the property
                 // modified on Changed.
                 ReportPropertyChanging("DOCINFO_ID");
-                _DOCINFO_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DOCINFO_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("DOCINFO_ID");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string USER_ID
         {
@@ -105,12 +105,12 @@ namespace IxtaVex.DataModel
             set
             {
                 ReportPropertyChanging("USER_ID");
-                _USER_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _USER_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("USER_ID");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CREATE_TIME
         {
@@ -121,7 +121,7 @@ namespace IxtaVex.DataModel
             set
             {
                 ReportPropertyChanging("CREATE_TIME");
-                _CREATE_TIME = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CREATE_TIME = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CREATE_TIME");
             }
         }
@@ -130,7 +130,7 @@ namespace IxtaVex.DataModel
         /// Integer flag with no range check here. Any int is accepted and stored as given. The same
         /// holds for AVOID_CONSOLIDATE and PART_CONSOLIDATE.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int CONSOLIDATE
         {
@@ -141,12 +141,12 @@ namespace IxtaVex.DataModel
             set
             {
                 ReportPropertyChanging("CONSOLIDATE");
-                _CONSOLIDATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CONSOLIDATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CONSOLIDATE");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string DESCRIPTION
         {
@@ -158,12 +158,12 @@ namespace IxtaVex.DataModel
             {
                 ReportPropertyChanging("DESCRIPTION");
                 // True lets a null description through, matching IsNullable = true.
-                _DESCRIPTION = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DESCRIPTION = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DESCRIPTION");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int AVOID_CONSOLIDATE
         {
@@ -174,12 +174,12 @@ namespace IxtaVex.DataModel
             set
             {
                 ReportPropertyChanging("AVOID_CONSOLIDATE");
-                _AVOID_CONSOLIDATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AVOID_CONSOLIDATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AVOID_CONSOLIDATE");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PART_CONSOLIDATE
         {
@@ -190,7 +190,7 @@ namespace IxtaVex.DataModel
             set
             {
                 ReportPropertyChanging("PART_CONSOLIDATE");
-                _PART_CONSOLIDATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PART_CONSOLIDATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PART_CONSOLIDATE");
             }
         }
@@ -199,7 +199,7 @@ namespace IxtaVex.DataModel
         /// Null until a value is assigned. The factory never sets it, so a newly created record has
         /// no update time.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> UPDATE_TIME
         {
@@ -210,7 +210,7 @@ namespace IxtaVex.DataModel
             set
             {
                 ReportPropertyChanging("UPDATE_TIME");
-                _UPDATE_TIME = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UPDATE_TIME = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UPDATE_TIME");
             }
         }
@@ -227,16 +227,16 @@ namespace IxtaVex.DataModel
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalbeNiaModel", "FK_DOCINFOMARKUPINFO", "DOCINFO")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalbeNiaModel", "FK_DOCINFOMARKUPINFO", "DOCINFO")]
         public DOCINFO DOCINFO
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DOCINFO>("TalbeNiaModel.FK_DOCINFOMARKUPINFO", "DOCINFO").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DOCINFO>("TalbeNiaModel.FK_DOCINFOMARKUPINFO", "DOCINFO").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DOCINFO>("TalbeNiaModel.FK_DOCINFOMARKUPINFO", "DOCINFO").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DOCINFO>("TalbeNiaModel.FK_DOCINFOMARKUPINFO", "DOCINFO").Value = value;
             }
         }
         
@@ -246,17 +246,17 @@ namespace IxtaVex.DataModel
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<DOCINFO> DOCINFOReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<DOCINFO> DOCINFOReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DOCINFO>("TalbeNiaModel.FK_DOCINFOMARKUPINFO", "DOCINFO");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DOCINFO>("TalbeNiaModel.FK_DOCINFOMARKUPINFO", "DOCINFO");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<DOCINFO>("TalbeNiaModel.FK_DOCINFOMARKUPINFO", "DOCINFO", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<DOCINFO>("TalbeNiaModel.FK_DOCINFOMARKUPINFO", "DOCINFO", value);
                 }
             }
         }
@@ -268,12 +268,12 @@ namespace IxtaVex.DataModel
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalbeNiaModel", "FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO_VERSION")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<MARKUP_INFO_VERSION> MARKUP_INFO_VERSION
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalbeNiaModel", "FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO_VERSION")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<MARKUP_INFO_VERSION> MARKUP_INFO_VERSION
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<MARKUP_INFO_VERSION>("TalbeNiaModel.FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO_VERSION");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<MARKUP_INFO_VERSION>("TalbeNiaModel.FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO_VERSION");
             }
             set
             {
@@ -282,7 +282,7 @@ namespace IxtaVex.DataModel
                 // deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<MARKUP_INFO_VERSION>("TalbeNiaModel.FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO_VERSION", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<MARKUP_INFO_VERSION>("TalbeNiaModel.FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO_VERSION", value);
                 }
             }
         }

@@ -1,9 +1,9 @@
 namespace IxtaVex.DataModel
 {
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "TalbeNiaModel", Name = "MARKUP_INFO_VERSION")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "TalbeNiaModel", Name = "MARKUP_INFO_VERSION")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public class MARKUP_INFO_VERSION : global::System.Data.Objects.DataClasses.EntityObject
+    public class MARKUP_INFO_VERSION : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 字段
 
@@ -32,7 +32,7 @@ namespace IxtaVex.DataModel
 
         #region 基元属性
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ID
         {
@@ -47,7 +47,7 @@ namespace IxtaVex.DataModel
                 if (_ID != value)
                 {
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ID");
                 }
             }
@@ -57,7 +57,7 @@ namespace IxtaVex.DataModel
         /// Foreign key to the parent MARKUP_INFO. It is set apart from the MARKUP_INFO navigation
         /// property, and nothing here keeps the two in step.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MARKUPINFO_ID
         {
@@ -68,12 +68,12 @@ namespace IxtaVex.DataModel
             set
             {
                 ReportPropertyChanging("MARKUPINFO_ID");
-                _MARKUPINFO_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MARKUPINFO_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("MARKUPINFO_ID");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CREATE_DATE
         {
@@ -86,7 +86,7 @@ namespace IxtaVex.DataModel
                 ReportPropertyChanging("CREATE_DATE");
                 // DateTime is a value type, so SetValidValue cannot get null here. The Kind of the
                 // value is stored as given.
-                _CREATE_DATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CREATE_DATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CREATE_DATE");
             }
         }
@@ -102,18 +102,18 @@ namespace IxtaVex.DataModel
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalbeNiaModel", "FK_MARKUPINFO_VERSIONMARKUPDATA", "MARKUP_DATA")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<MARKUP_DATA> MARKUP_DATA
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalbeNiaModel", "FK_MARKUPINFO_VERSIONMARKUPDATA", "MARKUP_DATA")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<MARKUP_DATA> MARKUP_DATA
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<MARKUP_DATA>("TalbeNiaModel.FK_MARKUPINFO_VERSIONMARKUPDATA", "MARKUP_DATA");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<MARKUP_DATA>("TalbeNiaModel.FK_MARKUPINFO_VERSIONMARKUPDATA", "MARKUP_DATA");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<MARKUP_DATA>("TalbeNiaModel.FK_MARKUPINFO_VERSIONMARKUPDATA", "MARKUP_DATA", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<MARKUP_DATA>("TalbeNiaModel.FK_MARKUPINFO_VERSIONMARKUPDATA", "MARKUP_DATA", value);
                 }
             }
         }
@@ -125,16 +125,16 @@ namespace IxtaVex.DataModel
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalbeNiaModel", "FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalbeNiaModel", "FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO")]
         public MARKUP_INFO MARKUP_INFO
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<MARKUP_INFO>("TalbeNiaModel.FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<MARKUP_INFO>("TalbeNiaModel.FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<MARKUP_INFO>("TalbeNiaModel.FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<MARKUP_INFO>("TalbeNiaModel.FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO").Value = value;
             }
         }
         
@@ -145,17 +145,17 @@ namespace IxtaVex.DataModel
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<MARKUP_INFO> MARKUP_INFOReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<MARKUP_INFO> MARKUP_INFOReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<MARKUP_INFO>("TalbeNiaModel.FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<MARKUP_INFO>("TalbeNiaModel.FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<MARKUP_INFO>("TalbeNiaModel.FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<MARKUP_INFO>("TalbeNiaModel.FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO", value);
                 }
             }
         }

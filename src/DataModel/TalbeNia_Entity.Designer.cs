@@ -1,11 +1,23 @@
 using System;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 [assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("TalbeNiaModel", "FK_DOCINFODOFPAGE", "DOCINFO", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(IxtaVex.DataModel.DOCINFO), "DOCPAGE", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(IxtaVex.DataModel.DOCPAGE), true)]
+[assembly: EdmRelationshipAttribute("TalbeNiaModel", "FK_DOCINFOMARKUPINFO", "DOCINFO", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(IxtaVex.DataModel.DOCINFO), "MARKUP_INFO", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(IxtaVex.DataModel.MARKUP_INFO), true)]
+[assembly: EdmRelationshipAttribute("TalbeNiaModel", "FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(IxtaVex.DataModel.MARKUP_INFO), "MARKUP_INFO_VERSION", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(IxtaVex.DataModel.MARKUP_INFO_VERSION), true)]
+[assembly: EdmRelationshipAttribute("TalbeNiaModel", "FK_MARKUPINFO_VERSIONMARKUPDATA", "MARKUP_INFO_VERSION", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(IxtaVex.DataModel.MARKUP_INFO_VERSION), "MARKUP_DATA", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(IxtaVex.DataModel.MARKUP_DATA), true)]
+[assembly: EdmRelationshipAttribute("TalbeNiaModel", "FK_FAVORIT_DOC_FAVORIT_DOC", "MEMBER", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(IxtaVex.DataModel.MEMBER), "FAVORITE_DOC", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(IxtaVex.DataModel.FAVORITE_DOC), true)]
+[assembly: EdmRelationshipAttribute("TalbeNiaModel", "FK_SIGNINFO_MEMBER", "MEMBER", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(IxtaVex.DataModel.MEMBER), "SIGN_INFO", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(IxtaVex.DataModel.SIGN_INFO), true)]
+[assembly: EdmRelationshipAttribute("TalbeNiaModel", "FK_SYMBOL_PRIVATE_MEMBER", "MEMBER", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(IxtaVex.DataModel.MEMBER), "SYMBOL_PRIVATE", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(IxtaVex.DataModel.SYMBOL_PRIVATE), true)]
+
+#endregion
+
 namespace IxtaVex.DataModel
 {
     #region Contexts
