@@ -1,0 +1,334 @@
+// Stands in for SQL Server: a command that runs Entity Framework's command tree against the tables that
+// the connection's database holds in memory. Insert, update and delete trees change rows and return their
+// count; query trees give a reader over a DataTable of the top projection's columns. Strings compare ignoring
+// case, as SQL Server's default collation does. A node that the stand-in does not know throws
+// NotSupportedException naming its kind.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Data.Entity.Core.Common.CommandTrees;
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.SqlClient;
+using System.Linq;
+using Scope = System.Collections.Immutable.ImmutableDictionary<string, object>;
+
+namespace SqlServerStandIn
+{
+    public sealed class SqlServerStandInCommand : DbCommand
+    {
+        private readonly DbCommandTree tree;
+        private readonly DbParameterCollection parameters = new SqlCommand().Parameters;
+
+        internal SqlServerStandInCommand(DbCommandTree tree)
+        {
+            this.tree = tree;
+            foreach (KeyValuePair<string, TypeUsage> parameter in tree.Parameters)
+            {
+                parameters.Add(new SqlParameter { ParameterName = parameter.Key });
+            }
+        }
+
+        public override string CommandText { get; set; }
+
+        public override int CommandTimeout { get; set; }
+
+        public override CommandType CommandType { get; set; }
+
+        public override bool DesignTimeVisible { get; set; }
+
+        public override UpdateRowSource UpdatedRowSource { get; set; }
+
+        protected override DbConnection DbConnection { get; set; }
+
+        protected override DbParameterCollection DbParameterCollection => parameters;
+
+        protected override DbTransaction DbTransaction { get; set; }
+
+        private DataSet Data => ((SqlServerStandInConnection)DbConnection).Data;
+
+        public override void Cancel()
+        {
+        }
+
+        public override void Prepare()
+        {
+        }
+
+        public override object ExecuteScalar()
+        {
+            throw new NotSupportedException(tree.CommandTreeKind.ToString());
+        }
+
+        public override int ExecuteNonQuery()
+        {
+            switch (tree)
+            {
+                case DbInsertCommandTree insert:
+                    DataTable table = Table(insert.Target);
+                    DataRow row = table.NewRow();
+                    Assign(row, insert.SetClauses);
+                    table.Rows.Add(row);
+                    return 1;
+                case DbUpdateCommandTree update:
+                    List<DataRow> updated = Matching(update.Target, update.Predicate);
+                    updated.ForEach(match => Assign(match, update.SetClauses));
+                    return updated.Count;
+                case DbDeleteCommandTree delete:
+                    List<DataRow> deleted = Matching(delete.Target, delete.Predicate);
+                    deleted.ForEach(match => match.Delete());
+                    return deleted.Count;
+                default:
+                    throw new NotSupportedException(tree.CommandTreeKind.ToString());
+            }
+        }
+
+        protected override DbParameter CreateDbParameter()
+        {
+            return new SqlParameter();
+        }
+
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
+        {
+            if (!(tree is DbQueryCommandTree query))
+            {
+                throw new NotSupportedException(tree.CommandTreeKind.ToString());
+            }
+            DataTable result = new DataTable();
+            foreach (EdmProperty column in ((RowType)((CollectionType)query.Query.ResultType.EdmType).TypeUsage.EdmType).Properties)
+            {
+                result.Columns.Add(column.Name, ((PrimitiveType)column.TypeUsage.EdmType).ClrEquivalentType);
+            }
+            foreach (Record record in Rows(Evaluate(query.Query, Scope.Empty)))
+            {
+                result.Rows.Add(record.Values.Select(value => value ?? DBNull.Value).ToArray());
+            }
+            return result.CreateDataReader();
+        }
+
+        private DataTable Table(DbExpressionBinding target)
+        {
+            return Table((EntitySet)((DbScanExpression)target.Expression).Target);
+        }
+
+        private DataTable Table(EntitySet set)
+        {
+            string name = set.Table ?? set.Name;
+            lock (Data)
+            {
+                DataTable table = Data.Tables[name];
+                if (table == null)
+                {
+                    table = Data.Tables.Add(name);
+                    foreach (EdmProperty property in set.ElementType.Properties)
+                    {
+                        DataColumn column = table.Columns.Add(property.Name, ((PrimitiveType)property.TypeUsage.EdmType).ClrEquivalentType);
+                        column.AllowDBNull = property.Nullable;
+                    }
+                    table.PrimaryKey = set.ElementType.KeyMembers.Select(key => table.Columns[key.Name]).ToArray();
+                }
+                return table;
+            }
+        }
+
+        private List<DataRow> Matching(DbExpressionBinding target, DbExpression predicate)
+        {
+            return Table(target).Rows.Cast<DataRow>()
+                .Where(row => row.RowState != DataRowState.Deleted && True(Evaluate(predicate, Scope.Empty.SetItem(target.VariableName, new Record(row)))))
+                .ToList();
+        }
+
+        private void Assign(DataRow row, IList<DbModificationClause> clauses)
+        {
+            foreach (DbSetClause clause in clauses)
+            {
+                row[((DbPropertyExpression)clause.Property).Property.Name] = Evaluate(clause.Value, Scope.Empty) ?? DBNull.Value;
+            }
+        }
+
+        private object Evaluate(DbExpression expression, Scope scope)
+        {
+            switch (expression)
+            {
+                case DbConstantExpression constant:
+                    return constant.Value;
+                case DbNullExpression _:
+                    return null;
+                case DbParameterReferenceExpression parameter:
+                    object value = parameters[parameter.ParameterName].Value;
+                    return value == DBNull.Value ? null : value;
+                case DbVariableReferenceExpression variable:
+                    return scope[variable.VariableName];
+                case DbPropertyExpression property:
+                    return ((Record)Evaluate(property.Instance, scope))?[property.Property.Name];
+                case DbNewInstanceExpression newInstance when newInstance.ResultType.EdmType is RowType row:
+                    return new Record(row.Properties.Select((column, i) => new KeyValuePair<string, object>(column.Name, Evaluate(newInstance.Arguments[i], scope))));
+                case DbScanExpression scan:
+                    return Table((EntitySet)scan.Target).Rows.Cast<DataRow>().Where(row => row.RowState != DataRowState.Deleted).Select(row => new Record(row)).ToList();
+                case DbFilterExpression filter:
+                    return Bind(filter.Input, scope).Where(item => True(Evaluate(filter.Predicate, item.Scope))).Select(item => item.Value).ToList();
+                case DbProjectExpression project:
+                    return Bind(project.Input, scope).Select(item => Evaluate(project.Projection, item.Scope)).ToList();
+                case DbSortExpression sort:
+                    return Sort(sort.Input, sort.SortOrder, scope);
+                case DbLimitExpression limit:
+                    return Rows(Evaluate(limit.Argument, scope)).Take(Convert.ToInt32(Evaluate(limit.Limit, scope))).ToList();
+                case DbComparisonExpression comparison:
+                    return Compare(comparison, Evaluate(comparison.Left, scope), Evaluate(comparison.Right, scope));
+                case DbAndExpression and:
+                    return And(Evaluate(and.Left, scope) as bool?, Evaluate(and.Right, scope) as bool?);
+                case DbOrExpression or:
+                    return Not(And(Not(Evaluate(or.Left, scope) as bool?), Not(Evaluate(or.Right, scope) as bool?)));
+                case DbNotExpression not:
+                    return Not(Evaluate(not.Argument, scope) as bool?);
+                case DbIsNullExpression isNull:
+                    return Evaluate(isNull.Argument, scope) == null;
+                case DbCaseExpression @case:
+                    for (int i = 0; i < @case.When.Count; i++)
+                    {
+                        if (True(Evaluate(@case.When[i], scope)))
+                        {
+                            return Evaluate(@case.Then[i], scope);
+                        }
+                    }
+                    return Evaluate(@case.Else, scope);
+                case DbJoinExpression join:
+                    return Join(join, scope);
+                case DbUnionAllExpression union:
+                    RowType columns = (RowType)((CollectionType)union.ResultType.EdmType).TypeUsage.EdmType;
+                    return Rows(Evaluate(union.Left, scope)).Concat(Rows(Evaluate(union.Right, scope)))
+                        .Select(record => new Record(columns.Properties.Zip(((Record)record).Values, (column, item) => new KeyValuePair<string, object>(column.Name, item)))).ToList();
+                case DbGroupByExpression groupBy when groupBy.Keys.Count == 0:
+                    return new List<object> { Aggregate(groupBy, scope) };
+                default:
+                    throw new NotSupportedException(expression.ExpressionKind.ToString());
+            }
+        }
+
+        private IEnumerable<(object Value, Scope Scope)> Bind(DbExpressionBinding binding, Scope scope)
+        {
+            return Rows(Evaluate(binding.Expression, scope)).Select(value => (value, scope.SetItem(binding.VariableName, value)));
+        }
+
+        private List<object> Sort(DbExpressionBinding input, IList<DbSortClause> order, Scope scope)
+        {
+            var keyed = Bind(input, scope).Select(item => (item.Value, Keys: order.Select(clause => Evaluate(clause.Expression, item.Scope)).ToArray())).ToList();
+            return keyed.OrderBy(item => item.Keys, Comparer<object[]>.Create((left, right) =>
+            {
+                for (int i = 0; i < order.Count; i++)
+                {
+                    int result = CompareValues(left[i], right[i]);
+                    if (result != 0)
+                    {
+                        return order[i].Ascending ? result : -result;
+                    }
+                }
+                return 0;
+            })).Select(item => item.Value).ToList();
+        }
+
+        /// <summary>A group-by without keys: one row of aggregates over all its input, as Count() asks for.</summary>
+        private Record Aggregate(DbGroupByExpression groupBy, Scope scope)
+        {
+            List<object> items = Rows(Evaluate(groupBy.Input.Expression, scope)).ToList();
+            RowType row = (RowType)((CollectionType)groupBy.ResultType.EdmType).TypeUsage.EdmType;
+            return new Record(groupBy.Aggregates.Select((aggregate, i) =>
+            {
+                DbFunctionAggregate function = (DbFunctionAggregate)aggregate;
+                if (!function.Function.Name.Equals("Count", StringComparison.OrdinalIgnoreCase) || function.Distinct)
+                {
+                    throw new NotSupportedException(function.Function.FullName);
+                }
+                int count = items.Count(item => Evaluate(function.Arguments[0], scope.SetItem(groupBy.Input.GroupVariableName, item)) != null);
+                return new KeyValuePair<string, object>(row.Properties[i].Name, count);
+            }));
+        }
+
+        private List<object> Join(DbJoinExpression join, Scope scope)
+        {
+            if (join.ExpressionKind == DbExpressionKind.FullOuterJoin)
+            {
+                throw new NotSupportedException(join.ExpressionKind.ToString());
+            }
+            List<object> result = new List<object>();
+            List<(object Value, Scope Scope)> right = Bind(join.Right, scope).ToList();
+            foreach ((object leftValue, Scope leftScope) in Bind(join.Left, scope))
+            {
+                bool matched = false;
+                foreach ((object rightValue, Scope _) in right)
+                {
+                    if (True(Evaluate(join.JoinCondition, leftScope.SetItem(join.Right.VariableName, rightValue))))
+                    {
+                        matched = true;
+                        result.Add(Pair(join.Left.VariableName, leftValue, join.Right.VariableName, rightValue));
+                    }
+                }
+                if (!matched && join.ExpressionKind == DbExpressionKind.LeftOuterJoin)
+                {
+                    result.Add(Pair(join.Left.VariableName, leftValue, join.Right.VariableName, null));
+                }
+            }
+            return result;
+        }
+
+        private static Record Pair(string leftName, object left, string rightName, object right)
+        {
+            return new Record(new[] { new KeyValuePair<string, object>(leftName, left), new KeyValuePair<string, object>(rightName, right) });
+        }
+
+        private static IEnumerable<object> Rows(object collection)
+        {
+            return ((IEnumerable)collection).Cast<object>();
+        }
+
+        private static bool True(object condition)
+        {
+            return condition is bool value && value;
+        }
+
+        private static bool? Not(bool? value)
+        {
+            return !value;
+        }
+
+        private static bool? And(bool? left, bool? right)
+        {
+            return left == false || right == false ? false : left == true && right == true ? true : (bool?)null;
+        }
+
+        private static bool? Compare(DbComparisonExpression comparison, object left, object right)
+        {
+            if (left == null || right == null)
+            {
+                return null;
+            }
+            int result = CompareValues(left, right);
+            switch (comparison.ExpressionKind)
+            {
+                case DbExpressionKind.Equals: return result == 0;
+                case DbExpressionKind.LessThan: return result < 0;
+                case DbExpressionKind.GreaterThan: return result > 0;
+                default: throw new NotSupportedException(comparison.ExpressionKind.ToString());
+            }
+        }
+
+        /// <summary>Nulls sort first, as in SQL Server; strings compare ignoring case.</summary>
+        private static int CompareValues(object left, object right)
+        {
+            return left is string text && right is string other ? string.Compare(text, other, StringComparison.OrdinalIgnoreCase) : Comparer.Default.Compare(left, right);
+        }
+
+        /// <summary>A row or record: its columns by name.</summary>
+        private sealed class Record : Dictionary<string, object>
+        {
+            public Record(IEnumerable<KeyValuePair<string, object>> columns) : base(columns)
+            {
+            }
+
+            public Record(DataRow row) : this(row.Table.Columns.Cast<DataColumn>().Select(column => new KeyValuePair<string, object>(column.ColumnName, row[column] == DBNull.Value ? null : row[column])))
+            {
+            }
+        }
+    }
+}
