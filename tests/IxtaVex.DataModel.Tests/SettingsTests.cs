@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using IxtaVex.Properties;
 using Xunit;
@@ -25,6 +26,23 @@ namespace IxtaVex.DataModel.Tests
                 Settings.Default.Save();
             }
             Assert.DoesNotContain("uid=saved", File.ReadAllText(file));
+        }
+
+        [Fact]
+        public void ConverterConnectionStringFallsBackToItsDefaultWhenTheFileHasNone()
+        {
+            string file = typeof(TalbeNia_Entity).Assembly.Location + ".config";
+            string text = File.ReadAllText(file);
+            try
+            {
+                File.WriteAllText(file, text.Replace("name=\"ConverterConnectionString\"", "name=\"Unused\""));
+                Settings settings = (Settings)Activator.CreateInstance(typeof(Settings), true);
+                Assert.StartsWith("data source=db.example,7777;", settings.ConverterConnectionString);
+            }
+            finally
+            {
+                File.WriteAllText(file, text);
+            }
         }
     }
 }

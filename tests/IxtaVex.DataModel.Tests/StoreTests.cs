@@ -1,4 +1,5 @@
 using System;
+using System.Data.Entity.Core;
 using System.Data.Entity.Core.EntityClient;
 using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
@@ -75,7 +76,7 @@ namespace IxtaVex.DataModel.Tests
             {
                 MEMBER member = new MEMBER { ID = "kim" };
                 context.AddToMEMBER(member);
-                context.AddToMEMBER(new MEMBER { ID = "lee" });
+                context.AddToMEMBER(new MEMBER { ID = "Bob" });
                 context.AddToSIGN_INFO(SIGN_INFO.CreateSIGN_INFO("S1", "signature", "kim", Now));
                 SYMBOL_PRIVATE symbol = SYMBOL_PRIVATE.CreateSYMBOL_PRIVATE("Y1", "lee", "ok", "ok.png", "<ok/>");
                 symbol.MEMBER = member;
@@ -120,6 +121,26 @@ namespace IxtaVex.DataModel.Tests
                 FINAL_PDF final = context.FINAL_PDF.Single(f => f.STATUS == 2 && f.END_DATETIME != null);
                 Assert.Equal((3, Now.AddMinutes(2)), (final.CURRENT_PAGE, final.END_DATETIME.Value));
                 Assert.Equal(0, context.FINAL_PDF.Count(f => f.STATUS == 0));
+            }
+        }
+
+        [Fact]
+        public void SaveChangesThatFailsStoresNothing()
+        {
+            using (TalbeNia_Entity context = StandIn.Open("failed save"))
+            {
+                context.AddToMEMBER(new MEMBER { ID = "kim" });
+                context.SaveChanges();
+            }
+            using (TalbeNia_Entity context = StandIn.Open("failed save"))
+            {
+                context.AddToMEMBER(new MEMBER { ID = "Bob" });
+                context.AddToMEMBER(new MEMBER { ID = "KIM" });
+                Assert.Throws<UpdateException>(() => context.SaveChanges());
+            }
+            using (TalbeNia_Entity context = StandIn.Open("failed save"))
+            {
+                Assert.Equal("kim", context.MEMBER.Single().ID);
             }
         }
 
