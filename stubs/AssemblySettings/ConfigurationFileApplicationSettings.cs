@@ -67,7 +67,6 @@ namespace AssemblySettings
                     if (element != null)
                     {
                         value.SerializedValue = property.SerializeAs == SettingsSerializeAs.Xml ? element.Value.ValueXml.InnerXml : element.Value.ValueXml.InnerText;
-                        value.IsDirty = false;
                     }
                     values.Add(value);
                 }
