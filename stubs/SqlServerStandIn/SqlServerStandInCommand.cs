@@ -96,7 +96,7 @@ namespace SqlServerStandIn
                 throw new NotSupportedException(tree.CommandTreeKind.ToString());
             }
             DataTable result = new DataTable();
-            foreach (EdmProperty column in ((RowType)((CollectionType)query.Query.ResultType.EdmType).TypeUsage.EdmType).Properties)
+            foreach (EdmProperty column in ElementRow(query.Query).Properties)
             {
                 result.Columns.Add(column.Name, ((PrimitiveType)column.TypeUsage.EdmType).ClrEquivalentType);
             }
@@ -134,9 +134,7 @@ namespace SqlServerStandIn
 
         private List<DataRow> Matching(DbExpressionBinding target, DbExpression predicate)
         {
-            return Table(target).Rows.Cast<DataRow>()
-                .Where(row => row.RowState != DataRowState.Deleted && True(Evaluate(predicate, Scope.Empty.SetItem(target.VariableName, new Record(row)))))
-                .ToList();
+            return LiveRows(Table(target)).Where(row => True(Evaluate(predicate, Scope.Empty.SetItem(target.VariableName, new Record(row))))).ToList();
         }
 
         private void Assign(DataRow row, IList<DbModificationClause> clauses)
@@ -165,7 +163,7 @@ namespace SqlServerStandIn
                 case DbNewInstanceExpression newInstance when newInstance.ResultType.EdmType is RowType row:
                     return new Record(row.Properties.Select((column, i) => new KeyValuePair<string, object>(column.Name, Evaluate(newInstance.Arguments[i], scope))));
                 case DbScanExpression scan:
-                    return Table((EntitySet)scan.Target).Rows.Cast<DataRow>().Where(row => row.RowState != DataRowState.Deleted).Select(row => new Record(row)).ToList();
+                    return LiveRows(Table((EntitySet)scan.Target)).Select(row => new Record(row)).ToList();
                 case DbFilterExpression filter:
                     return Bind(filter.Input, scope).Where(item => True(Evaluate(filter.Predicate, item.Scope))).Select(item => item.Value).ToList();
                 case DbProjectExpression project:
@@ -196,7 +194,7 @@ namespace SqlServerStandIn
                 case DbJoinExpression join:
                     return Join(join, scope);
                 case DbUnionAllExpression union:
-                    RowType columns = (RowType)((CollectionType)union.ResultType.EdmType).TypeUsage.EdmType;
+                    RowType columns = ElementRow(union);
                     return Rows(Evaluate(union.Left, scope)).Concat(Rows(Evaluate(union.Right, scope)))
                         .Select(record => new Record(columns.Properties.Zip(((Record)record).Values, (column, item) => new KeyValuePair<string, object>(column.Name, item)))).ToList();
                 case DbGroupByExpression groupBy when groupBy.Keys.Count == 0:
@@ -232,7 +230,7 @@ namespace SqlServerStandIn
         private Record Aggregate(DbGroupByExpression groupBy, Scope scope)
         {
             List<object> items = Rows(Evaluate(groupBy.Input.Expression, scope)).ToList();
-            RowType row = (RowType)((CollectionType)groupBy.ResultType.EdmType).TypeUsage.EdmType;
+            RowType row = ElementRow(groupBy);
             return new Record(groupBy.Aggregates.Select((aggregate, i) =>
             {
                 DbFunctionAggregate function = (DbFunctionAggregate)aggregate;
@@ -275,6 +273,18 @@ namespace SqlServerStandIn
         private static Record Pair(string leftName, object left, string rightName, object right)
         {
             return new Record(new[] { new KeyValuePair<string, object>(leftName, left), new KeyValuePair<string, object>(rightName, right) });
+        }
+
+        /// <summary>The rows of a table that no uncommitted delete has removed.</summary>
+        private static IEnumerable<DataRow> LiveRows(DataTable table)
+        {
+            return table.Rows.Cast<DataRow>().Where(row => row.RowState != DataRowState.Deleted);
+        }
+
+        /// <summary>The row type of the elements of a collection-valued expression.</summary>
+        private static RowType ElementRow(DbExpression collection)
+        {
+            return (RowType)((CollectionType)collection.ResultType.EdmType).TypeUsage.EdmType;
         }
 
         private static IEnumerable<object> Rows(object collection)
