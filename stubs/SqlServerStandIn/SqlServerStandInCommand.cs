@@ -1,8 +1,10 @@
 // Stands in for SQL Server: a command that runs Entity Framework's command tree against the tables that
 // the connection's database holds in memory. Insert, update and delete trees change rows and return their
 // count; query trees give a reader over a DataTable of the top projection's columns. Strings compare ignoring
-// case, as SQL Server's default collation does. A node that the stand-in does not know throws
-// NotSupportedException naming its kind.
+// case, as SQL Server's default collation does; so do LIKE (its %, _ and escape character, as Entity Framework
+// emits them), IN, DISTINCT and GROUP BY. As in SQL Server, a comparison, LIKE or arithmetic with a null is
+// unknown, and the aggregates Count, Max, Min, Sum and Avg skip nulls, all but Count giving null over no
+// values. A node or function that the stand-in does not know throws NotSupportedException naming it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,7 +13,10 @@ using System.Data.Common;
 using System.Data.Entity.Core.Common.CommandTrees;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 using Scope = System.Collections.Immutable.ImmutableDictionary<string, object>;
 
 namespace SqlServerStandIn
@@ -162,6 +167,8 @@ namespace SqlServerStandIn
                     return ((Record)Evaluate(property.Instance, scope))?[property.Property.Name];
                 case DbNewInstanceExpression newInstance when newInstance.ResultType.EdmType is RowType row:
                     return new Record(row.Properties.Select((column, i) => new KeyValuePair<string, object>(column.Name, Evaluate(newInstance.Arguments[i], scope))));
+                case DbNewInstanceExpression newInstance when newInstance.ResultType.EdmType is CollectionType:
+                    return newInstance.Arguments.Select(argument => Evaluate(argument, scope)).ToList();
                 case DbScanExpression scan:
                     return LiveRows(Table((EntitySet)scan.Target)).Select(row => new Record(row)).ToList();
                 case DbFilterExpression filter:
@@ -172,8 +179,28 @@ namespace SqlServerStandIn
                     return Sort(sort.Input, sort.SortOrder, scope);
                 case DbLimitExpression limit:
                     return Rows(Evaluate(limit.Argument, scope)).Take(Convert.ToInt32(Evaluate(limit.Limit, scope))).ToList();
+                case DbSkipExpression skip:
+                    return Sort(skip.Input, skip.SortOrder, scope).Skip(Convert.ToInt32(Evaluate(skip.Count, scope))).ToList();
+                case DbDistinctExpression distinct:
+                    return Group(Rows(Evaluate(distinct.Argument, scope)), record => ((Record)record).Values.ToArray()).Select(group => group.Items[0]).ToList();
+                case DbElementExpression element:
+                    object first = Rows(Evaluate(element.Argument, scope)).FirstOrDefault();
+                    return first is Record single && !(element.ResultType.EdmType is RowType) ? single.Values.Single() : first;
+                case DbIsEmptyExpression isEmpty:
+                    return !Rows(Evaluate(isEmpty.Argument, scope)).Any();
                 case DbComparisonExpression comparison:
                     return Compare(comparison, Evaluate(comparison.Left, scope), Evaluate(comparison.Right, scope));
+                case DbArithmeticExpression arithmetic:
+                    return Arithmetic(arithmetic.ExpressionKind, arithmetic.Arguments.Select(argument => Evaluate(argument, scope)).ToArray());
+                case DbCastExpression cast:
+                    object operand = Evaluate(cast.Argument, scope);
+                    return operand == null ? null : Convert.ChangeType(operand, ((PrimitiveType)cast.ResultType.EdmType).ClrEquivalentType, CultureInfo.InvariantCulture);
+                case DbLikeExpression like:
+                    return Like(Evaluate(like.Argument, scope) as string, Evaluate(like.Pattern, scope) as string, Evaluate(like.Escape, scope) as string);
+                case DbInExpression @in:
+                    object item = Evaluate(@in.Item, scope);
+                    List<object> list = @in.List.Select(entry => Evaluate(entry, scope)).ToList();
+                    return item == null ? null : list.Any(entry => entry != null && CompareValues(item, entry) == 0) ? true : list.Contains(null) ? null : (bool?)false;
                 case DbAndExpression and:
                     return And(Evaluate(and.Left, scope) as bool?, Evaluate(and.Right, scope) as bool?);
                 case DbOrExpression or:
@@ -197,8 +224,8 @@ namespace SqlServerStandIn
                     RowType columns = ElementRow(union);
                     return Rows(Evaluate(union.Left, scope)).Concat(Rows(Evaluate(union.Right, scope)))
                         .Select(record => new Record(columns.Properties.Zip(((Record)record).Values, (column, item) => new KeyValuePair<string, object>(column.Name, item)))).ToList();
-                case DbGroupByExpression groupBy when groupBy.Keys.Count == 0:
-                    return new List<object> { Aggregate(groupBy, scope) };
+                case DbGroupByExpression groupBy:
+                    return GroupBy(groupBy, scope);
                 default:
                     throw new NotSupportedException(expression.ExpressionKind.ToString());
             }
@@ -226,21 +253,50 @@ namespace SqlServerStandIn
             })).Select(item => item.Value).ToList();
         }
 
-        /// <summary>A group-by without keys: one row of aggregates over all its input, as Count() asks for.</summary>
-        private Record Aggregate(DbGroupByExpression groupBy, Scope scope)
+        /// <summary>A row of keys and aggregates for each group of the input; without keys, one row even over no input.</summary>
+        private List<object> GroupBy(DbGroupByExpression groupBy, Scope scope)
         {
-            List<object> items = Rows(Evaluate(groupBy.Input.Expression, scope)).ToList();
-            RowType row = ElementRow(groupBy);
-            return new Record(groupBy.Aggregates.Select((aggregate, i) =>
+            DbGroupExpressionBinding input = groupBy.Input;
+            List<(object[] Keys, List<object> Items)> groups = Group(Rows(Evaluate(input.Expression, scope)), item => groupBy.Keys.Select(key => Evaluate(key, scope.SetItem(input.VariableName, item))).ToArray());
+            if (groupBy.Keys.Count == 0 && groups.Count == 0)
             {
-                DbFunctionAggregate function = (DbFunctionAggregate)aggregate;
-                if (!function.Function.Name.Equals("Count", StringComparison.OrdinalIgnoreCase) || function.Distinct)
+                groups.Add((new object[0], new List<object>()));
+            }
+            RowType row = ElementRow(groupBy);
+            return groups.Select(group => (object)new Record(row.Properties.Select((column, i) => new KeyValuePair<string, object>(column.Name, i < group.Keys.Length
+                ? group.Keys[i]
+                : Aggregate((DbFunctionAggregate)groupBy.Aggregates[i - group.Keys.Length], group.Items.Select(item => scope.SetItem(input.GroupVariableName, item))))))).ToList();
+        }
+
+        private object Aggregate(DbFunctionAggregate aggregate, IEnumerable<Scope> rows)
+        {
+            List<object> values = rows.Select(row => Evaluate(aggregate.Arguments[0], row)).Where(value => value != null).ToList();
+            switch (aggregate.Distinct ? null : aggregate.Function.Name.ToUpperInvariant())
+            {
+                case "COUNT": return values.Count;
+                case "MAX": return values.Count == 0 ? null : values.Aggregate((max, value) => CompareValues(value, max) > 0 ? value : max);
+                case "MIN": return values.Count == 0 ? null : values.Aggregate((min, value) => CompareValues(value, min) < 0 ? value : min);
+                case "SUM": return values.Count == 0 ? null : values.Aggregate((sum, value) => (dynamic)sum + (dynamic)value);
+                case "AVG": return values.Count == 0 ? null : (dynamic)values.Aggregate((sum, value) => (dynamic)sum + (dynamic)value) / values.Count;
+                default: throw new NotSupportedException(aggregate.Function.FullName);
+            }
+        }
+
+        /// <summary>Items grouped by their keys in the order first seen; keys are equal as SQL Server groups them, nulls together.</summary>
+        private static List<(object[] Keys, List<object> Items)> Group(IEnumerable<object> items, Func<object, object[]> keysOf)
+        {
+            List<(object[] Keys, List<object> Items)> groups = new List<(object[] Keys, List<object> Items)>();
+            foreach (object item in items)
+            {
+                object[] keys = keysOf(item);
+                (object[] Keys, List<object> Items) group = groups.Find(other => other.Keys.Zip(keys, CompareValues).All(result => result == 0));
+                if (group.Items == null)
                 {
-                    throw new NotSupportedException(function.Function.FullName);
+                    groups.Add(group = (keys, new List<object>()));
                 }
-                int count = items.Count(item => Evaluate(function.Arguments[0], scope.SetItem(groupBy.Input.GroupVariableName, item)) != null);
-                return new KeyValuePair<string, object>(row.Properties[i].Name, count);
-            }));
+                group.Items.Add(item);
+            }
+            return groups;
         }
 
         private List<object> Join(DbJoinExpression join, Scope scope)
@@ -319,8 +375,46 @@ namespace SqlServerStandIn
                 case DbExpressionKind.Equals: return result == 0;
                 case DbExpressionKind.LessThan: return result < 0;
                 case DbExpressionKind.GreaterThan: return result > 0;
+                case DbExpressionKind.LessThanOrEquals: return result <= 0;
+                case DbExpressionKind.GreaterThanOrEquals: return result >= 0;
                 default: throw new NotSupportedException(comparison.ExpressionKind.ToString());
             }
+        }
+
+        private static object Arithmetic(DbExpressionKind kind, object[] operands)
+        {
+            if (operands.Contains(null))
+            {
+                return null;
+            }
+            dynamic left = operands[0], right = operands[operands.Length - 1];
+            switch (kind)
+            {
+                case DbExpressionKind.Plus: return left + right;
+                case DbExpressionKind.Minus: return left - right;
+                case DbExpressionKind.Multiply: return left * right;
+                case DbExpressionKind.Divide: return left / right;
+                case DbExpressionKind.Modulo: return left % right;
+                case DbExpressionKind.UnaryMinus: return -left;
+                default: throw new NotSupportedException(kind.ToString());
+            }
+        }
+
+        /// <summary>SQL Server's LIKE: % matches any run of characters, _ any one, and the escape character takes the next one as it is.</summary>
+        private static bool? Like(string text, string pattern, string escape)
+        {
+            if (text == null || pattern == null)
+            {
+                return null;
+            }
+            StringBuilder regex = new StringBuilder("^");
+            for (int i = 0; i < pattern.Length; i++)
+            {
+                char next = pattern[i];
+                regex.Append(escape != null && next == escape[0] && i + 1 < pattern.Length ? Regex.Escape(pattern[++i].ToString())
+                    : next == '%' ? ".*" : next == '_' ? "." : Regex.Escape(next.ToString()));
+            }
+            return Regex.IsMatch(text, regex.Append("\\z").ToString(), RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant);
         }
 
         /// <summary>Nulls sort first, as in SQL Server; strings compare ignoring case.</summary>
