@@ -276,10 +276,15 @@ namespace SqlServerStandIn
                 case "COUNT": return values.Count;
                 case "MAX": return values.Count == 0 ? null : values.Aggregate((max, value) => CompareValues(value, max) > 0 ? value : max);
                 case "MIN": return values.Count == 0 ? null : values.Aggregate((min, value) => CompareValues(value, min) < 0 ? value : min);
-                case "SUM": return values.Count == 0 ? null : values.Aggregate((sum, value) => (dynamic)sum + (dynamic)value);
-                case "AVG": return values.Count == 0 ? null : (dynamic)values.Aggregate((sum, value) => (dynamic)sum + (dynamic)value) / values.Count;
+                case "SUM": return Sum(values);
+                case "AVG": return Arithmetic(DbExpressionKind.Divide, new[] { Sum(values), values.Count });
                 default: throw new NotSupportedException(aggregate.Function.FullName);
             }
+        }
+
+        private static object Sum(List<object> values)
+        {
+            return values.Count == 0 ? null : values.Aggregate((sum, value) => Arithmetic(DbExpressionKind.Plus, new[] { sum, value }));
         }
 
         /// <summary>Items grouped by their keys in the order first seen; keys are equal as SQL Server groups them, nulls together.</summary>
