@@ -4,7 +4,8 @@
 // case, as SQL Server's default collation does; so do LIKE (its %, _ and escape character, as Entity Framework
 // emits them), IN, DISTINCT and GROUP BY. As in SQL Server, a comparison, LIKE or arithmetic with a null is
 // unknown, and the aggregates Count, Max, Min, Sum and Avg skip nulls, all but Count giving null over no
-// values. A node or function that the stand-in does not know throws NotSupportedException naming it.
+// values. A write that breaks a foreign key throws ConstraintException naming it. A node or function that the
+// stand-in does not know throws NotSupportedException naming it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -74,14 +75,17 @@ namespace SqlServerStandIn
                     DataTable table = Table(insert.Target);
                     DataRow row = table.NewRow();
                     Assign(row, insert.SetClauses);
+                    CheckReferences(insert.Target, new List<DataRow> { row }, false);
                     table.Rows.Add(row);
                     return 1;
                 case DbUpdateCommandTree update:
                     List<DataRow> updated = Matching(update.Target, update.Predicate);
                     updated.ForEach(match => Assign(match, update.SetClauses));
+                    CheckReferences(update.Target, updated, false);
                     return updated.Count;
                 case DbDeleteCommandTree delete:
                     List<DataRow> deleted = Matching(delete.Target, delete.Predicate);
+                    CheckReferences(delete.Target, deleted, true);
                     deleted.ForEach(match => match.Delete());
                     return deleted.Count;
                 default:
@@ -147,6 +151,35 @@ namespace SqlServerStandIn
             foreach (DbSetClause clause in clauses)
             {
                 row[((DbPropertyExpression)clause.Property).Property.Name] = Evaluate(clause.Value, Scope.Empty) ?? DBNull.Value;
+            }
+        }
+
+        /// <summary>
+        /// SQL Server's foreign keys: a row written must name a live row of each table it references (or hold a null there),
+        /// and a row deleted must be named by no live row.
+        /// </summary>
+        private void CheckReferences(DbExpressionBinding target, List<DataRow> rows, bool deleting)
+        {
+            EntitySet set = (EntitySet)((DbScanExpression)target.Expression).Target;
+            foreach (AssociationSet association in set.EntityContainer.BaseEntitySets.OfType<AssociationSet>())
+            {
+                ReferentialConstraint constraint = association.ElementType.ReferentialConstraints.Single();
+                RelationshipEndMember own = deleting ? constraint.FromRole : constraint.ToRole, other = deleting ? constraint.ToRole : constraint.FromRole;
+                if (association.AssociationSetEnds[own.Name].EntitySet != set)
+                {
+                    continue;
+                }
+                IList<EdmProperty> ownColumns = deleting ? constraint.FromProperties : constraint.ToProperties, otherColumns = deleting ? constraint.ToProperties : constraint.FromProperties;
+                List<Record> others = LiveRows(Table(association.AssociationSetEnds[other.Name].EntitySet)).Select(match => new Record(match)).ToList();
+                foreach (Record record in rows.Select(row => new Record(row)))
+                {
+                    object[] values = ownColumns.Select(column => record[column.Name]).ToArray();
+                    bool named = others.Any(match => otherColumns.Select((column, i) => match[column.Name] != null && CompareValues(match[column.Name], values[i]) == 0).All(equal => equal));
+                    if (!values.Contains(null) && named == deleting)
+                    {
+                        throw new ConstraintException(association.Name);
+                    }
+                }
             }
         }
 

@@ -130,6 +130,7 @@ namespace IxtaVex.DataModel.Tests
             using (TalbeNia_Entity context = StandIn.Open("failed save"))
             {
                 context.AddToMEMBER(new MEMBER { ID = "kim" });
+                context.AddToSIGN_INFO(SIGN_INFO.CreateSIGN_INFO("S1", "signature", "kim", Now));
                 context.SaveChanges();
             }
             using (TalbeNia_Entity context = StandIn.Open("failed save"))
@@ -140,7 +141,18 @@ namespace IxtaVex.DataModel.Tests
             }
             using (TalbeNia_Entity context = StandIn.Open("failed save"))
             {
+                context.AddToDOCPAGE(DOCPAGE.CreateDOCPAGE("P1", "no such document", 1, "595", "842", 0));
+                Assert.Throws<UpdateException>(() => context.SaveChanges());
+            }
+            using (TalbeNia_Entity context = StandIn.Open("failed save"))
+            {
+                context.DeleteObject(context.MEMBER.Single());
+                Assert.Throws<UpdateException>(() => context.SaveChanges());
+            }
+            using (TalbeNia_Entity context = StandIn.Open("failed save"))
+            {
                 Assert.Equal("kim", context.MEMBER.Single().ID);
+                Assert.Empty(context.DOCPAGE);
             }
         }
 
