@@ -4,6 +4,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Data;
 using System.Data.Common;
+using System.Data.SqlClient;
 
 namespace SqlServerStandIn
 {
@@ -63,8 +64,7 @@ namespace SqlServerStandIn
 
         private string Setting(string name)
         {
-            DbConnectionStringBuilder builder = new DbConnectionStringBuilder { ConnectionString = ConnectionString };
-            return builder.TryGetValue(name, out object value) ? (string)value : "";
+            return (string)new SqlConnectionStringBuilder(ConnectionString)[name];
         }
 
         private void ChangeState(ConnectionState newState)

@@ -25,6 +25,10 @@ namespace IxtaVex.DataModel.Tests
             {
                 Assert.Equal("E100", context.ERROR_LOG.Single().CODE);
             }
+            using (TalbeNia_Entity context = new TalbeNia_Entity(StandIn.ConnectionString("TalbeNia").Replace("initial catalog", "database")))
+            {
+                Assert.Equal("E100", context.ERROR_LOG.Single().CODE);
+            }
         }
 
         [Fact]
